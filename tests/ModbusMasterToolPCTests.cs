@@ -24,11 +24,13 @@ namespace Tests
             using (frmMBErrorCode form = Open())
             {
                 ListBox list = Find<ListBox>(form, "lstENtype");
+                TextBox mean = Find<TextBox>(form, "txtENMean");
+                const string explanation = "The data address received in the query is not an allowable address for the server.";
                 list.SelectedItem = "02- Illegal Data Address";
-                Assert.Equal("The data address received in the query is not an allowable address for the server.", Find<TextBox>(form, "txtENMean").Text);
+                Assert.Equal(explanation, mean.Text);
 
                 list.SelectedIndex = -1;
-                Assert.Equal("The data address received in the query is not an allowable address for the server.", Find<TextBox>(form, "txtENMean").Text);
+                Assert.Equal(explanation, mean.Text);
             }
         }
 
