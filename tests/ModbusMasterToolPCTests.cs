@@ -19,7 +19,7 @@ namespace Tests
         }
 
         [Fact]
-        public void EnglishItemShowsItsExplanationUntilAnotherIsChosen()
+        public void EnglishItemShowsItsExplanationAndClearingKeepsIt()
         {
             using (frmMBErrorCode form = Open())
             {
