@@ -25,29 +25,33 @@ namespace AutoRunManager
             {
                 try
                 {
-                    RegistryKey mk = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\LANNOTRA\AutoExecution");
-                    // A missing value throws here and the catch skips to the next index. Only a
-                    // value that is present but three characters or fewer ends the loop.
-                    APath = mk.GetValue("Program" + i).ToString();
-                    //Launch EXE using full path & working dir
-                    var psi = new ProcessStartInfo();
-                    psi.FileName = APath;
-                    psi.WorkingDirectory = Path.GetDirectoryName(APath);
-                    // Values of three characters or fewer, such as a drive root, are never
-                    // launched.
-                    if (APath.Length > 3)
+                    using (RegistryKey mk = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\LANNOTRA\AutoExecution"))
                     {
-                        Process.Start(psi);
-                    }
-                    mk.Close();
-                    if (APath.Length <= 3)
-                    {
-                        break;
+                        // A missing value throws here and the catch skips to the next index. Only a
+                        // value that is present but three characters or fewer ends the loop.
+                        APath = mk.GetValue("Program" + i).ToString();
+                        //Launch EXE using full path & working dir
+                        var psi = new ProcessStartInfo();
+                        psi.FileName = APath;
+                        psi.WorkingDirectory = Path.GetDirectoryName(APath);
+                        // Values of three characters or fewer, such as a drive root, are never
+                        // launched.
+                        if (APath.Length > 3)
+                        {
+                            Process.Start(psi);
+                        }
+                        mk.Close();
+                        if (APath.Length <= 3)
+                        {
+                            break;
+                        }
                     }
                 }
                 catch (Exception systemException)
                 {
-                    
+                    // A missing value is skipped quietly; any other failure is reported.
+                    if (!(systemException is NullReferenceException))
+                        Console.Error.WriteLine("Program" + i + ": " + systemException.Message);
                 }
             }
         }
