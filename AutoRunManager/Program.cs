@@ -47,11 +47,11 @@ namespace AutoRunManager
                         }
                     }
                 }
-                catch (Exception systemException)
+                catch (Exception ex)
                 {
                     // A missing value is skipped quietly; any other failure is reported.
-                    if (!(systemException is NullReferenceException))
-                        Console.Error.WriteLine("Program" + i + ": " + systemException.Message);
+                    if (!(ex is NullReferenceException))
+                        Console.Error.WriteLine("Program" + i + ": " + ex.Message);
                 }
             }
         }
